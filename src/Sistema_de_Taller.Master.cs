@@ -35,15 +35,15 @@ namespace Sistema_de_Taller
 	        {
                 // This label is created during the click event and is not added again on later
                 // requests, so it shows only in the response to this click.
-                Label o = new Label();
-                o.Text = "Nuevo Cliente";
-                mpControls.Controls.Add(o);
+                Label label = new Label();
+                label.Text = "Nuevo Cliente";
+                mpControls.Controls.Add(label);
 	        }
             if (e.Node.TabIndex == 2)
             {
-                Label o = new Label();
-                o.Text = "Ver Clientes";
-                mpControls.Controls.Add(o);
+                Label label = new Label();
+                label.Text = "Ver Clientes";
+                mpControls.Controls.Add(label);
             }
         }
     }
